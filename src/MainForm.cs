@@ -132,15 +132,16 @@ namespace Media_Renamer
 
                 // Update library
                 this.mediaLibrary.Updating = true;
-                // The row index is read before the old row is removed, so the renamed file is
-                // added back at the same place in the list.
+                // The row index is read before the old row is removed. The renamed file is added
+                // just after the old row, so that it takes the old row's place, and the grid keeps
+                // it current and selected, when the old row goes.
                 int index = this.mediaLibrary.getRow(oldFilePath).Index;
                 string Ruta = fi.Directory.FullName + Path.DirectorySeparatorChar + newFilename;
                 // The row is swapped only when the path changes apart from letter case. A rename
                 // that only changes case keeps the old row and its old path text.
                 if (Ruta.ToLower() != oldFilePath.ToLower())
                 {
-                    this.mediaLibrary.addFile(Ruta, index).Selected = true;
+                    this.mediaLibrary.addFile(Ruta, index + 1).Selected = true;
                     mediaLibrary.removeFile(oldFilePath);
                 }
                 this.mediaLibrary.Updating = false;

@@ -99,14 +99,15 @@ namespace Media_Renamer.Tests
             string other = Mp3("other.mp3", "Outro", "Band", "4");
             _form.addFile(path);
             _form.addFile(other);
-            Select(0);
+            _form.Show();
+            Grid.CurrentCell = Grid.Rows[0].Cells["TITLE"];
             Click("toolFormat");
             string renamed = Path.Combine(Dir, "3 - Intro.mp3");
             Assert.True(File.Exists(renamed));
             Assert.True(File.Exists(other));
             DataGridViewRow row = Grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["PATH"].Value == renamed);
             Assert.Equal("3 - Intro.mp3", row.Cells["FILENAME"].Value);
-            Assert.True(row.Selected);
+            Assert.Equal(new[] { row }, Grid.SelectedRows.Cast<DataGridViewRow>());
         }
 
         [Fact]
