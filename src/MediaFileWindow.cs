@@ -310,9 +310,6 @@ namespace Media_Renamer
                             Image newTrimmedImage = new Bitmap(im.Width, im.Height);
                             Graphics g = Graphics.FromImage(newTrimmedImage);
                             g.DrawImage(im, 0, 0);
-                            // The source image is disposed on the first file's pass through this
-                            // loop.
-                            im.Dispose();
                             g.Dispose();
                             MemoryStream errorChecking = new MemoryStream();
                             newTrimmedImage.Save(errorChecking, format);
