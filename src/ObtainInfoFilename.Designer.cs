@@ -209,6 +209,7 @@ namespace Media_Renamer
             this.btnAdvRemoveMatch.TabIndex = 3;
             this.btnAdvRemoveMatch.Text = "Remove";
             this.btnAdvRemoveMatch.UseVisualStyleBackColor = true;
+            this.btnAdvRemoveMatch.Click += new System.EventHandler(this.btnAdvRemoveMatch_Click);
             // 
             // btnAdvAddMatch
             // 

@@ -192,21 +192,17 @@ namespace Media_Renamer
         private void btnSave_Click(object sender, EventArgs e)
         {
             setButtonsEnabled(false);
-            // Only the Basic tab saves here. With Advanced selected, the dialog still closes with
-            // OK without writing, and any changes remain on the copies in Files.
-            if (tabControl1.SelectedTab == tabBasic)
-            {
-                barProgress.Visible = true;
-                barProgress.Maximum = _files.Length;
+            // Writes the copies in Files, as the preview of either tab left them.
+            barProgress.Visible = true;
+            barProgress.Maximum = _files.Length;
 
-                foreach (MP3File file in _files)
-                {
-                    file.saveInfo();
-                    this.barProgress.Value++;
-                    // Pumps messages so the progress bar repaints while files are saved. Save and
-                    // Cancel are disabled first so they cannot be clicked again during this loop.
-                    Application.DoEvents();
-                }
+            foreach (MP3File file in _files)
+            {
+                file.saveInfo();
+                this.barProgress.Value++;
+                // Pumps messages so the progress bar repaints while files are saved. Save and
+                // Cancel are disabled first so they cannot be clicked again during this loop.
+                Application.DoEvents();
             }
             this.DialogResult = DialogResult.OK;
             this.Close();
@@ -347,6 +343,11 @@ namespace Media_Renamer
             // This also fires when the list selection sets the combo. When selIndex is -1,
             // Items[-1] throws, and the number written is the entry's position plus one.
             lstAdvMatches.Items[selIndex] = (selIndex + 1) + "~" + (String)cmbAdvMatches.SelectedItem;
+        }
+
+        private void btnAdvRemoveMatch_Click(object sender, EventArgs e)
+        {
+            lstAdvMatches.Items.RemoveAt(lstAdvMatches.SelectedIndex);
         }
 
         private void btnAdvAddMatch_Click(object sender, EventArgs e)
