@@ -120,8 +120,10 @@ namespace Media_Renamer {
 		 * \brief Nutzt die Informationen des ItemLibrary Objekts für das Grid
 		 */
 		public void refreshMedia(MP3File media) {
-			// Throws if the file was never added, because the lookup uses the indexer.
+			// Throws if the file was never added, because the lookup uses the indexer. The listed
+			// file takes the given one's tags, so that a copy's changes show in its row.
 			MP3File mp3 = _library[media.filePath];
+			media.CopyTo(mp3);
 			if (_gridItems.ContainsKey(mp3.filePath)) {
 				DataGridViewRow row = _gridItems[mp3.filePath];
 				refreshRow(row, mp3, _useV1);
