@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -101,6 +103,32 @@ namespace Media_Renamer.Tests
         }
 
         private Exception _failure;
+
+        /// <summary>
+        /// Lists the files in the main window, selects them all and clicks the row menu's item,
+        /// with work run on the window of type T that it opens
+        /// </summary>
+        protected void FromRowMenu<T>(MainForm form, string item, IEnumerable<string> paths, Action<T> work) where T : Form
+        {
+            foreach (string path in paths)
+                form.addFile(path);
+            DataGridView grid = Find<DataGridView>(form, "grid");
+            grid.ClearSelection();
+            foreach (DataGridViewRow row in grid.Rows)
+                row.Selected = true;
+            WhenShown(work);
+            Find<MediaLibrary>(form, "mediaLibrary").ItemContextMenuStrip.Items[item].PerformClick();
+            Rethrow();
+        }
+
+        /// <summary>
+        /// Drops these files on the control, as a drag from a file manager does
+        /// </summary>
+        protected static void Drop(Control target, params string[] files)
+        {
+            DragEventArgs drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, files), 0, 0, 0, DragDropEffects.All, DragDropEffects.All);
+            typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { drop });
+        }
 
         protected void Rethrow()
         {

@@ -67,8 +67,7 @@ namespace Media_Renamer.Tests
         public void DroppedMp3FilesAreAddedAndOthersSkipped()
         {
             string[] files = { Mp3("a.mp3"), Mp3("b.MP3"), Path.Combine(Dir, "c.txt") };
-            DragEventArgs drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, files), 0, 0, 0, DragDropEffects.All, DragDropEffects.All);
-            typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Library, new object[] { drop });
+            Drop(Library, files);
             Assert.Equal(2, Grid.Rows.Count);
         }
 

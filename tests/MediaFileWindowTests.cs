@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -12,19 +11,6 @@ namespace Media_Renamer.Tests
     {
         private readonly MainForm _form = new MainForm();
 
-        private void Edit(string[] paths, System.Action<MediaFileWindow> work)
-        {
-            DataGridView grid = Find<DataGridView>(_form, "grid");
-            foreach (string path in paths)
-                _form.addFile(path);
-            grid.ClearSelection();
-            foreach (DataGridViewRow row in grid.Rows)
-                row.Selected = true;
-            WhenShown(work);
-            Find<MediaLibrary>(_form, "mediaLibrary").ItemContextMenuStrip.Items["itemMenu_Edit"].PerformClick();
-            Rethrow();
-        }
-
         private string Png()
         {
             string path = Path.Combine(Dir, "cover.png");
@@ -33,19 +19,13 @@ namespace Media_Renamer.Tests
             return path;
         }
 
-        private static void Drop(Control target, string file)
-        {
-            DragEventArgs drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { file }), 0, 0, 0, DragDropEffects.All, DragDropEffects.All);
-            typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { drop });
-        }
-
         [Fact]
         public void SaveWritesTheTickedFieldsAndPicturesIntoEverySelectedFile()
         {
             string first = Mp3("a.mp3", "First", "Old");
             string second = Mp3("b.mp3", "Second", "Old");
             string cover = Png();
-            Edit(new[] { first, second }, window =>
+            FromRowMenu<MediaFileWindow>(_form, "itemMenu_Edit", new[] { first, second }, window =>
             {
                 window.changeArtist = true;
                 window.Artist = "New Band";
@@ -74,7 +54,7 @@ namespace Media_Renamer.Tests
             withPicture.saveInfo();
             string artist = null, track = null;
             int pictures = 0, left = -1;
-            Edit(new[] { path }, window =>
+            FromRowMenu<MediaFileWindow>(_form, "itemMenu_Edit", new[] { path }, window =>
             {
                 artist = window.Artist;
                 track = window.TrackNo;

@@ -12,15 +12,7 @@ namespace Media_Renamer.Tests
         private void Obtain(System.Action<ObtainInfoFilename> work)
         {
             _paths = new[] { Mp3("01 - Intro.mp3", "Old"), Mp3("02 - Outro.mp3", "Old"), Mp3("bonus.mp3", "Bonus") };
-            foreach (string path in _paths)
-                _form.addFile(path);
-            DataGridView grid = Find<DataGridView>(_form, "grid");
-            grid.ClearSelection();
-            foreach (DataGridViewRow row in grid.Rows)
-                row.Selected = true;
-            WhenShown(work);
-            Find<MediaLibrary>(_form, "mediaLibrary").ItemContextMenuStrip.Items["itemMenu_Info"].PerformClick();
-            Rethrow();
+            FromRowMenu(_form, "itemMenu_Info", _paths, work);
         }
 
         /// <summary>
