@@ -26,8 +26,9 @@ namespace IdSharp.Tagging.ID3v1
             ID3v1Tag tag = new ID3v1Tag();
             using (File file = File.Create(path, ReadStyle.None))
             {
+                // TagLib fills a tag that the file lacks from the other one, so only a tag on disk is read
                 TagLib.Id3v1.Tag source = (TagLib.Id3v1.Tag)file.GetTag(TagTypes.Id3v1, false);
-                if (source != null)
+                if (source != null && (file.TagTypesOnDisk & TagTypes.Id3v1) != 0)
                 {
                     tag.Title = source.Title ?? "";
                     tag.Artist = string.Join(";", source.Performers);
@@ -60,6 +61,7 @@ namespace IdSharp.Tagging.ID3v1
         {
             using (File file = File.Create(path, ReadStyle.None))
             {
+                file.RemoveTags(TagTypes.Id3v2 & ~file.TagTypesOnDisk);
                 TagLib.Id3v1.Tag target = (TagLib.Id3v1.Tag)file.GetTag(TagTypes.Id3v1, true);
                 target.Title = Title;
                 target.Performers = new string[] { Artist };

@@ -33,8 +33,9 @@ namespace IdSharp.Tagging.ID3v2
             ID3v2Tag tag = new ID3v2Tag();
             using (File file = File.Create(path, ReadStyle.None))
             {
+                // TagLib fills a tag that the file lacks from the other one, so only a tag on disk is read
                 TagLib.Id3v2.Tag source = (TagLib.Id3v2.Tag)file.GetTag(TagTypes.Id3v2, false);
-                if (source != null)
+                if (source != null && (file.TagTypesOnDisk & TagTypes.Id3v2) != 0)
                 {
                     tag.Title = text(source, "TIT2");
                     tag.Artist = text(source, "TPE1");
@@ -85,6 +86,7 @@ namespace IdSharp.Tagging.ID3v2
         {
             using (File file = File.Create(path, ReadStyle.None))
             {
+                file.RemoveTags(TagTypes.Id3v1 & ~file.TagTypesOnDisk);
                 TagLib.Id3v2.Tag target = (TagLib.Id3v2.Tag)file.GetTag(TagTypes.Id3v2, true);
                 target.SetTextFrame("TIT2", Title);
                 target.SetTextFrame("TPE1", Artist);

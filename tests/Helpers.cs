@@ -52,6 +52,7 @@ namespace Media_Renamer.Tests
                 tag.SetTextFrame("TRCK", track);
                 if (comment != null)
                     tag.Comment = comment;
+                file.RemoveTags(TagLib.TagTypes.Id3v1);
                 file.Save();
             }
             return path;

@@ -38,5 +38,19 @@ namespace Media_Renamer.Tests
             Assert.Equal("", file.Id3v2Tag.TrackNumber);
             Assert.Empty(file.Id3v2Tag.CommentsList);
         }
+
+        [Fact]
+        public void ATagVersionTheFileLacksStaysEmptyAfterASave()
+        {
+            string path = Mp3("v2only.mp3", "Outro", "Solo");
+            MP3File file = new MP3File(path);
+            Assert.Equal("", file.Id3v1Tag.Title);
+            file.Id3v2Tag.Artist = "Both";
+            file.saveInfo();
+
+            MP3File read = new MP3File(path);
+            Assert.Equal("", read.Id3v1Tag.Artist);
+            Assert.Equal("Both", read.Id3v2Tag.Artist);
+        }
     }
 }
