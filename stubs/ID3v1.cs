@@ -61,7 +61,6 @@ namespace IdSharp.Tagging.ID3v1
         {
             using (File file = File.Create(path, ReadStyle.None))
             {
-                file.RemoveTags(TagTypes.Id3v2 & ~file.TagTypesOnDisk);
                 TagLib.Id3v1.Tag target = (TagLib.Id3v1.Tag)file.GetTag(TagTypes.Id3v1, true);
                 target.Title = Title;
                 target.Performers = new string[] { Artist };

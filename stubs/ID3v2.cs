@@ -86,7 +86,6 @@ namespace IdSharp.Tagging.ID3v2
         {
             using (File file = File.Create(path, ReadStyle.None))
             {
-                file.RemoveTags(TagTypes.Id3v1 & ~file.TagTypesOnDisk);
                 TagLib.Id3v2.Tag target = (TagLib.Id3v2.Tag)file.GetTag(TagTypes.Id3v2, true);
                 target.SetTextFrame("TIT2", Title);
                 target.SetTextFrame("TPE1", Artist);
