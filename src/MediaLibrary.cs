@@ -271,10 +271,10 @@ namespace Media_Renamer {
 							oldMP3.Id3v2Tag.Artist = (string)currRow.Cells[HEADER_ARTIST].Value;
 						}
 					} else if (currCol.Name == HEADER_TRACKNO) {
-						// The casts follow the types refreshRow put in the cell: an int track
-						// number for ID3v1 and a string for ID3v2.
+						// refreshRow puts an int track number in the cell for ID3v1, but an edit
+						// leaves text there, so the value is converted.
 						if (_useV1) {
-							oldMP3.Id3v1Tag.TrackNumber = (int)currRow.Cells[HEADER_TRACKNO].Value;
+							oldMP3.Id3v1Tag.TrackNumber = Convert.ToInt32(currRow.Cells[HEADER_TRACKNO].Value);
 						} else {
 							oldMP3.Id3v2Tag.TrackNumber = (string)currRow.Cells[HEADER_TRACKNO].Value;
 						}
@@ -284,10 +284,18 @@ namespace Media_Renamer {
 						} else {
 							oldMP3.Id3v2Tag.Year = (string)currRow.Cells[HEADER_YEAR].Value;
 						}
+					} else if (currCol.Name == HEADER_GENRE) {
+						if (_useV1) {
+							oldMP3.Id3v1Tag.GenreIndex = Convert.ToInt32(currRow.Cells[HEADER_GENRE].Value);
+						} else {
+							oldMP3.Id3v2Tag.Genre = (string)currRow.Cells[HEADER_GENRE].Value;
+						}
 					} else if (currCol.Name == HEADER_COMMENT) {
 						if (_useV1) {
 							oldMP3.Id3v1Tag.Comment = (string)currRow.Cells[HEADER_COMMENT].Value;
 						} else {
+							// A file with no comment frame gets one for the edit.
+							if (oldMP3.Id3v2Tag.CommentsList.Count == 0) oldMP3.Id3v2Tag.CommentsList.AddNew();
 							oldMP3.Id3v2Tag.CommentsList[0].Description = (string)currRow.Cells[HEADER_COMMENT].Value;
 						}
 					}

@@ -16,7 +16,8 @@ namespace IdSharp.Tagging.ID3v2
         string Genre { get; set; }
         /// <summary>The track as the file holds it, such as "3" or "3/12".</summary>
         string TrackNumber { get; set; }
-        List<IComments> CommentsList { get; }
+        /// <summary>AddNew() puts a new, empty comment into the list and returns it.</summary>
+        BindingList<IComments> CommentsList { get; }
         /// <summary>AddNew() puts a new, empty picture into the list and returns it.</summary>
         BindingList<IAttachedPicture> PictureList { get; }
         void Save(string path);
@@ -66,6 +67,7 @@ namespace IdSharp.Tagging.ID3v2
     {
         public ID3v2Tag()
         {
+            CommentsList.AddingNew += (sender, e) => e.NewObject = new Comments(new TagLib.Id3v2.CommentsFrame(""));
             PictureList.AddingNew += (sender, e) => e.NewObject = new AttachedPicture(null);
         }
 
@@ -75,7 +77,7 @@ namespace IdSharp.Tagging.ID3v2
         public string Year { get; set; } = "";
         public string Genre { get; set; } = "";
         public string TrackNumber { get; set; } = "";
-        public List<IComments> CommentsList { get; } = new List<IComments>();
+        public BindingList<IComments> CommentsList { get; } = new BindingList<IComments>();
         public BindingList<IAttachedPicture> PictureList { get; } = new BindingList<IAttachedPicture>();
 
         /// <summary>

@@ -136,6 +136,19 @@ namespace Media_Renamer.Tests
             MP3File read = new MP3File(path);
             Assert.Equal("Other Band", read.Id3v2Tag.Artist);
             Assert.Equal("Better", read.Id3v2Tag.CommentsList[0].Description);
+            string bare = Mp3("bare.mp3", "Outro");
+            _form.addFile(bare);
+            Grid.Rows[1].Cells["COMMENT"].Value = "First";
+            Grid.Rows[1].Cells["GENREINDEX"].Value = "Rock";
+            read = new MP3File(bare);
+            Assert.Equal(new[] { "First", "Rock" }, new[] { read.Id3v2Tag.CommentsList[0].Description, read.Id3v2Tag.Genre });
+            Library.useV1 = true;
+            Library.refreshLibrary();
+            // An edit leaves text in the cell, as in the text columns of .NET's grid
+            Grid.Rows[1].Cells["TRACKNO"].Value = "7";
+            Grid.Rows[1].Cells["GENREINDEX"].Value = "17";
+            read = new MP3File(bare);
+            Assert.Equal(new[] { 7, 17 }, new[] { read.Id3v1Tag.TrackNumber, read.Id3v1Tag.GenreIndex });
         }
 
         [Fact]
