@@ -345,8 +345,8 @@ namespace Media_Renamer
                 formatString = formatString.Replace("%comment%", mediaFile.Id3v2Tag.CommentsList.Count > 0 ? mediaFile.Id3v2Tag.CommentsList[0].Description : "");
             }
             // Placeholders are replaced before the characters are stripped, so any "?", "\", "/",
-            // ":", "*", "<" or ">" taken from a tag is dropped too. This is also why a destination
-            // pattern cannot make nested folders with "\" or "/".
+            // ":", "*", "<", ">", '"' or "|" taken from a tag is dropped too. This is also why a
+            // destination pattern cannot make nested folders with "\" or "/".
             formatString = trimInvalidChars(formatString);
             return formatString;
         }
@@ -360,6 +360,8 @@ namespace Media_Renamer
             text = text.Replace("*", "");
             text = text.Replace("<", "");
             text = text.Replace(">", "");
+            text = text.Replace("\"", "");
+            text = text.Replace("|", "");
 
             return text;
         }

@@ -107,6 +107,7 @@ namespace Media_Renamer.Tests
             DataGridViewRow row = Grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["PATH"].Value == renamed);
             Assert.Equal("3 - Intro.mp3", row.Cells["FILENAME"].Value);
             Assert.Equal(new[] { row }, Grid.SelectedRows.Cast<DataGridViewRow>());
+            Assert.Equal("Say Hi.mp3", _form.formatFilename(new MP3File(Mp3("q.mp3", "Say \"Hi|\"")), "%title%.mp3", false));
         }
 
         [Fact]
