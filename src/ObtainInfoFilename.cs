@@ -100,11 +100,10 @@ namespace Media_Renamer
             {
                 String filename = file.filename;
                 
-                MatchCollection matches = regex.Matches(filename);
-                
-                // Every match in the name is applied in turn, so when the pattern matches more
-                // than once, the last match decides the tag values.
-                foreach (Match match in matches)
+                // Only the first match in the name is applied. A pattern with no literal text
+                // matches again later in the name, and last at its end with empty text.
+                Match match = regex.Match(filename);
+                if (match.Success)
                 {
                     int index = 0;
 
@@ -244,8 +243,9 @@ namespace Media_Renamer
                 if (rbtnAdvTitle.Checked)
                     testString = file.Id3v2Tag.Title;
 
-                MatchCollection matches = regex.Matches(testString);
-                foreach (Match match in matches)
+                // Only the first match is applied, as on the Basic tab.
+                Match match = regex.Match(testString);
+                if (match.Success)
                 {
                     int i = 0;
 

@@ -44,6 +44,14 @@ namespace Media_Renamer.Tests
             });
             Assert.Equal(new[] { "01", "02", "", "Intro", "Outro", "Bonus" }, previewed);
             AssertSaved();
+            Obtain(dialog =>
+            {
+                Find<TextBox>(dialog, "txtBasicPattern").Text = "%title%";
+                Find<Button>(dialog, "btnBasicPreview").PerformClick();
+                previewed = Column(dialog, "TITLE");
+                Find<Button>(dialog, "btnCancel").PerformClick();
+            });
+            Assert.Equal(new[] { "01 - Intro", "02 - Outro", "bonus" }, previewed);
         }
 
         [Fact]
@@ -69,6 +77,19 @@ namespace Media_Renamer.Tests
             });
             Assert.Equal(2, entriesAfterRemove);
             AssertSaved();
+            string[] previewed = null;
+            Obtain(dialog =>
+            {
+                Find<TabControl>(dialog, "tabControl1").SelectedIndex = 1;
+                Find<TextBox>(dialog, "txtAdvPattern").Text = @"(.*)";
+                Find<Button>(dialog, "btnAdvAddMatch").PerformClick();
+                Find<ListBox>(dialog, "lstAdvMatches").SelectedIndex = 0;
+                Find<ComboBox>(dialog, "cmbAdvMatches").SelectedItem = "Title";
+                Find<Button>(dialog, "btnAdvancedPreview").PerformClick();
+                previewed = Column(dialog, "TITLE");
+                Find<Button>(dialog, "btnCancel").PerformClick();
+            });
+            Assert.Equal(new[] { "01 - Intro.mp3", "02 - Outro.mp3", "bonus.mp3" }, previewed);
         }
 
         [Fact]
