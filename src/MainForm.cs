@@ -399,7 +399,7 @@ namespace Media_Renamer
 
         private void mediaLibrary_DragEnter(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.All;
+            e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.All : DragDropEffects.None;
         }
 
         private void mediaLibrary_DragDrop(object sender, DragEventArgs e)

@@ -313,6 +313,7 @@ namespace Media_Renamer
                             g.Dispose();
                             MemoryStream errorChecking = new MemoryStream();
                             newTrimmedImage.Save(errorChecking, format);
+                            newTrimmedImage.Dispose();
                             p.Picture = Image.FromStream(errorChecking);
                         }
                     }
