@@ -340,7 +340,7 @@ namespace Media_Renamer
             this.lblHelpFormatter.TabStop = true;
             this.lblHelpFormatter.Text = "Help";
             this.lblHelpFormatter.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblHelpFormatter.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            this.lblHelpFormatter.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblHelpFormatter_LinkClicked);
             // 
             // lblFilenameFormatter
             // 
@@ -399,7 +399,7 @@ namespace Media_Renamer
             this.mediaLibrary.TabIndex = 4;
             this.mediaLibrary.Updating = false;
             this.mediaLibrary.useV1 = false;
-            this.mediaLibrary.Load += new System.EventHandler(this.mediaLibrary1_Load);
+            this.mediaLibrary.Load += new System.EventHandler(this.mediaLibrary_Load);
             this.mediaLibrary.DragDrop += new System.Windows.Forms.DragEventHandler(this.mediaLibrary_DragDrop);
             this.mediaLibrary.DragEnter += new System.Windows.Forms.DragEventHandler(this.mediaLibrary_DragEnter);
             // 

@@ -57,12 +57,12 @@ namespace Media_Renamer
         /// Applies the saved showFormatter state to the panel when the library loads; the designer
         /// leaves the panel hidden.
         /// </summary>
-        private void mediaLibrary1_Load(object sender, EventArgs e)
+        private void mediaLibrary_Load(object sender, EventArgs e)
         {
             this.Formatter_Click(null, null);
         }
 
-        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void lblHelpFormatter_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             HelpDialog hd = new HelpDialog();
             hd.Show();
