@@ -342,7 +342,7 @@ namespace Media_Renamer
             int selIndex = lstAdvMatches.SelectedIndex;
             // This also fires when the list selection sets the combo. When selIndex is -1,
             // Items[-1] throws, and the number written is the entry's position plus one.
-            lstAdvMatches.Items[selIndex] = (selIndex + 1) + "~" + (String)cmbAdvMatches.SelectedItem;
+            lstAdvMatches.Items[selIndex] = (selIndex + 1) + "~" + cmbAdvMatches.SelectedItem;
         }
 
         private void btnAdvRemoveMatch_Click(object sender, EventArgs e)
